@@ -9,6 +9,11 @@ using Microsoft.VisualBasic.FileIO;
 using ForstAStoWord.Properties;
 using System.Reflection;
 using System.Diagnostics;
+using System.Data;
+using System.Globalization;
+using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Packaging;
+using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace ForstAStoWord
 {
@@ -27,6 +32,8 @@ namespace ForstAStoWord
         {
             ConnectionStringsSection connectionSettings = (ConnectionStringsSection)ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).GetSection("connectionStrings");
             InitializeComponent();
+            // Mono drops the DataMember that the designer sets before bSListen has its DataSource.
+            listenBindingSource.DataMember = "Listen";
             if (Settings.Default.DatabasePathandName != "")
             {
                 // The stored value starts with the connection prefix; removing the first 13
@@ -63,7 +70,7 @@ namespace ForstAStoWord
                 string ApplicationDataFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
                 // Without this prefix the Remove(0,13) above would cut into the path on the next
                 // start.
-                string sConnection = "data source =" + ApplicationDataFolderPath + "\\ForstAStoWord\\Datenbank\\Holzlisten.db";
+                string sConnection = "data source =" + Path.Combine(ApplicationDataFolderPath, "ForstAStoWord", "Datenbank", "Holzlisten.db");
                 Settings.Default.DatabasePathandName = sConnection;
                 Settings.Default.Save();
                 Settings.Default.Reload();
@@ -951,6 +958,247 @@ namespace ForstAStoWord
         private void dgV_Listen_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
+        }
+
+        // Holzliste als Word-Dokument ausgeben
+        private void holzlisteWordToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (iListID == -1)
+            {
+                MessageBox.Show("Keine Liste gewählt", "Holzliste Word");
+                return;
+            }
+            // Ohne eigenen Speicherort liegt das Dokument im Ordner, in dem die Dialoge beginnen.
+            string sPfad = Settings.Default.PfadWord;
+            if (sPfad == "")
+            {
+                sPfad = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            }
+            string strDatei = Path.Combine(sPfad, "Holzliste_" + iListID.ToString() + ".docx");
+
+            using (SQLiteConnection connection = new SQLiteConnection(Settings.Default.DatabasePathandName))
+            using (WordprocessingDocument document = WordprocessingDocument.Create(strDatei, WordprocessingDocumentType.Document))
+            {
+                connection.Open();
+                MainDocumentPart mainPart = document.AddMainDocumentPart();
+                W.Body body = new W.Body();
+                mainPart.Document = new W.Document(body);
+                W.SectionProperties sectionProperties = new W.SectionProperties();
+                if (Settings.Default.Kopfzeile != "")
+                {
+                    HeaderPart headerPart = mainPart.AddNewPart<HeaderPart>();
+                    headerPart.Header = new W.Header(WordAbsatz(Settings.Default.Kopfzeile, false));
+                    sectionProperties.Append(new W.HeaderReference { Type = W.HeaderFooterValues.Default, Id = mainPart.GetIdOfPart(headerPart) });
+                }
+
+                // Kopfdaten aus der Zeile der gewählten Liste
+                foreach (DataRow row in holzlistenDataSet.Listen.Rows)
+                {
+                    if (Convert.ToInt64(row["_id"]) != iListID)
+                    {
+                        continue;
+                    }
+                    body.Append(WordAbsatz("Holzliste: " + row["Holzliste"], true));
+                    body.Append(WordAbsatz("Name: " + row["Name"], false));
+                    body.Append(WordAbsatz("Datum: " + GetDateString(row.IsNull("Datum") ? null : row["Datum"].ToString()), false));
+                    if (Settings.Default.AlleKopfdaten)
+                    {
+                        foreach (string sColumn in new string[] { "Strasse", "Ort", "Revier", "Forstamt", "Abteilung", "Lagerplatz", "Zusatztext" })
+                        {
+                            body.Append(WordAbsatz(sColumn + ": " + row[sColumn], false));
+                        }
+                    }
+                }
+
+                if (DsStammholz.Stamm.Rows.Count > 0)
+                {
+                    WordTeil(body, connection, "Stammholz", "Stamm", dgVStammholz, iAStamm, "Stueck");
+                }
+                if (DsSchichtholz.Schichtholz.Rows.Count > 0)
+                {
+                    WordTeil(body, connection, "Schichtholz", "Schichtholz", dgVSchicht, iASchicht, "Raummeter");
+                }
+                if (dsMantelErgebnis.ErgebnisStichprobe.Rows.Count > 0)
+                {
+                    WordTeil(body, connection, "Mantelmessung", "ErgebnisStichprobe", dgVMantel, iAMantel, "SumStueck");
+                }
+                body.Append(sectionProperties);
+            }
+            MessageBox.Show("Gespeichert:\n" + strDatei, "Holzliste Word");
+        }
+
+        /// <summary>
+        /// Writes one part of the document; with "Ausgabe Losweise" once per Los under its heading.
+        /// sMenge is the column summed beside Festmeter.
+        /// </summary>
+        private void WordTeil(W.Body body, SQLiteConnection connection, string sTitel, string sTable, DataGridView grid, int[] spalten, string sMenge)
+        {
+            body.Append(WordAbsatz(sTitel, true));
+            List<string> lose = new List<string> { "" };
+            if (Settings.Default.Losweise)
+            {
+                lose = sqlDifferentValues(connection, iListID, "Los", sTable, "");
+            }
+            foreach (string sLos in lose)
+            {
+                if (sLos != "")
+                {
+                    body.Append(WordAbsatz("Los " + sLos, true));
+                }
+                // The Mantel part is always a list of its rows.
+                if (Settings.Default.Verdichtet && sTable != "ErgebnisStichprobe")
+                {
+                    body.Append(WordVerdichtet(connection, sTable, sMenge, sLos));
+                }
+                else
+                {
+                    body.Append(WordListe(connection, sTable, grid, spalten, sMenge, sLos));
+                }
+            }
+        }
+
+        /// <summary>
+        /// One table row per grid row of the Los, then the sums of sMenge and Festmeter
+        /// (for Mantelmessung also of MantelStueck).
+        /// </summary>
+        private W.Table WordListe(SQLiteConnection connection, string sTable, DataGridView grid, int[] spalten, string sMenge, string sLos)
+        {
+            bool bMantel = sTable == "ErgebnisStichprobe";
+            List<string> kopf = new List<string>();
+            foreach (int i in spalten)
+            {
+                kopf.Add(StringColumn(grid.Columns[i].DataPropertyName));
+            }
+            if (bMantel)
+            {
+                kopf.AddRange(new string[] { "Holzart", "Sorte", "Güte", "Stärke" });
+            }
+            W.Table table = WordTabelle(kopf);
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                // Cell 2 is the Los column in all three grids, cell 3 the Polter.
+                if (row.IsNewRow || (sLos != "" && Convert.ToString(row.Cells[2].Value) != sLos))
+                {
+                    continue;
+                }
+                List<string> werte = new List<string>();
+                foreach (int i in spalten)
+                {
+                    werte.Add(Convert.ToString(row.Cells[i].Value));
+                }
+                if (bMantel)
+                {
+                    foreach (string sColumn in new string[] { "Holzart", "Sorte", "Guete" })
+                    {
+                        werte.Add(String.Join(", ", sqlMostCommon(connection, iListID, sColumn, "Stichprobe", Convert.ToString(row.Cells[2].Value), Convert.ToString(row.Cells[3].Value))));
+                    }
+                    // Cell 8 is AvgDurchmesser.
+                    werte.Add(GetStaerke(Convert.ToString(row.Cells[8].Value)));
+                }
+                WordZeile(table, werte, false);
+            }
+            List<string> summe = new List<string>();
+            foreach (int i in spalten)
+            {
+                string sColumn = grid.Columns[i].DataPropertyName;
+                if (sColumn == sMenge || sColumn == "Festmeter" || (bMantel && sColumn == "MantelStueck"))
+                {
+                    summe.Add(WordZahl(sColumn, Summe(connection, iListID, sColumn, sTable, sLos)));
+                }
+                else
+                {
+                    summe.Add("");
+                }
+            }
+            summe[0] = "Summe";
+            WordZeile(table, summe, false);
+            return table;
+        }
+
+        /// <summary>
+        /// Holzart | Sorte | Stärke | Güte | sMenge | Fm³, with a sum row after each Stärke, Sorte
+        /// and Holzart and one for the whole list or Los.
+        /// </summary>
+        private W.Table WordVerdichtet(SQLiteConnection connection, string sTable, string sMenge, string sLos)
+        {
+            W.Table table = WordTabelle(new List<string> { "Holzart", "Sorte", "Stärke", "Güte", StringColumn(sMenge), StringColumn("Festmeter") });
+            foreach (string sHolzart in sqlDifferentValues(connection, iListID, "Holzart", sTable, sLos))
+            {
+                foreach (string sSorte in sqlDifferentValuesH(connection, iListID, "Sorte", sTable, sLos, sHolzart))
+                {
+                    foreach (string sStaerke in sqlDifferentValuesS(connection, iListID, "Staerke", sTable, sLos, sHolzart, sSorte))
+                    {
+                        foreach (string sGuete in sqlDifferentValuesG(connection, iListID, "Guete", sTable, sLos, sHolzart, sSorte, sStaerke))
+                        {
+                            WordZeile(table, new List<string> { sHolzart, sSorte, sStaerke, sGuete,
+                                WordZahl(sMenge, SummeS(connection, iListID, sMenge, sTable, sLos, sHolzart, sSorte, sStaerke, sGuete)),
+                                WordZahl("Festmeter", SummeS(connection, iListID, "Festmeter", sTable, sLos, sHolzart, sSorte, sStaerke, sGuete)) }, false);
+                        }
+                        WordZeile(table, new List<string> { sHolzart, sSorte, sStaerke, "Summe",
+                            WordZahl(sMenge, SummeS(connection, iListID, sMenge, sTable, sLos, sHolzart, sSorte, sStaerke)),
+                            WordZahl("Festmeter", SummeS(connection, iListID, "Festmeter", sTable, sLos, sHolzart, sSorte, sStaerke)) }, false);
+                    }
+                    WordZeile(table, new List<string> { sHolzart, sSorte, "Summe", "",
+                        WordZahl(sMenge, SummeS(connection, iListID, sMenge, sTable, sLos, sHolzart, sSorte)),
+                        WordZahl("Festmeter", SummeS(connection, iListID, "Festmeter", sTable, sLos, sHolzart, sSorte)) }, false);
+                }
+                WordZeile(table, new List<string> { sHolzart, "Summe", "", "",
+                    WordZahl(sMenge, SummeH(connection, iListID, sMenge, sTable, sLos, sHolzart)),
+                    WordZahl("Festmeter", SummeH(connection, iListID, "Festmeter", sTable, sLos, sHolzart)) }, false);
+            }
+            WordZeile(table, new List<string> { "Summe", "", "", "",
+                WordZahl(sMenge, Summe(connection, iListID, sMenge, sTable, sLos)),
+                WordZahl("Festmeter", Summe(connection, iListID, "Festmeter", sTable, sLos)) }, false);
+            return table;
+        }
+
+        /// <summary>
+        /// Festmeter and Raummeter with two decimals in German notation, other values as they are;
+        /// a sum over no rows (DBNull) stays empty.
+        /// </summary>
+        private string WordZahl(string sColumn, object value)
+        {
+            if (value is DBNull || (sColumn != "Festmeter" && sColumn != "Raummeter"))
+            {
+                return Convert.ToString(value);
+            }
+            return Convert.ToDouble(value).ToString("0.00", CultureInfo.GetCultureInfo("de-DE"));
+        }
+
+        private W.Paragraph WordAbsatz(string sText, bool bFett)
+        {
+            W.Run run = new W.Run(new W.Text(sText) { Space = SpaceProcessingModeValues.Preserve });
+            if (bFett)
+            {
+                run.PrependChild(new W.RunProperties(new W.Bold()));
+            }
+            return new W.Paragraph(run);
+        }
+
+        private void WordZeile(W.Table table, List<string> werte, bool bFett)
+        {
+            W.TableRow tableRow = new W.TableRow();
+            foreach (string sWert in werte)
+            {
+                tableRow.Append(new W.TableCell(WordAbsatz(sWert, bFett)));
+            }
+            table.Append(tableRow);
+        }
+
+        /// <summary>
+        /// A table with borders and a bold header row.
+        /// </summary>
+        private W.Table WordTabelle(List<string> kopf)
+        {
+            W.Table table = new W.Table(new W.TableProperties(new W.TableBorders(
+                new W.TopBorder { Val = W.BorderValues.Single, Size = 4 },
+                new W.LeftBorder { Val = W.BorderValues.Single, Size = 4 },
+                new W.BottomBorder { Val = W.BorderValues.Single, Size = 4 },
+                new W.RightBorder { Val = W.BorderValues.Single, Size = 4 },
+                new W.InsideHorizontalBorder { Val = W.BorderValues.Single, Size = 4 },
+                new W.InsideVerticalBorder { Val = W.BorderValues.Single, Size = 4 })));
+            WordZeile(table, kopf, true);
+            return table;
         }
 
         private void verdichtetToolStripMenuItem_Click(object sender, EventArgs e)

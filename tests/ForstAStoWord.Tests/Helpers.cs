@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ForstAStoWord.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ForstAStoWord.Tests
+{
+    /// <summary>
+    /// Starts the main form on a test database and answers its modal dialogs from a timer.
+    /// </summary>
+    static class Helpers
+    {
+        public static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
+
+        /// <summary>
+        /// A new database file made from the schema, with optional SQL run on it.
+        /// </summary>
+        public static string NewDatabase(string sql = "")
+        {
+            string path = Path.Combine(Path.GetTempPath(), "ForstAStoWordTest_" + Guid.NewGuid().ToString("N") + ".db");
+            Sql(path, File.ReadAllText(Path.Combine(Folder, "Holzlisten.sql")) + sql);
+            return path;
+        }
+
+        public static object Sql(string path, string sql)
+        {
+            using (SQLiteConnection connection = new SQLiteConnection("data source =" + path))
+            {
+                connection.Open();
+                return new SQLiteCommand(sql, connection).ExecuteScalar();
+            }
+        }
+
+        /// <summary>
+        /// Starts the form as Program does, on the database stored in the settings.
+        /// </summary>
+        public static frmForstAStoWord Start(string path)
+        {
+            Settings.Default.DatabasePathandName = "data source =" + path;
+            Settings.Default.Save();
+            frmForstAStoWord form = new frmForstAStoWord();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Member<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                {
+                    return (T)field.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static void Click(Form form, string menuItem)
+        {
+            Member<ToolStripMenuItem>(form, menuItem).PerformClick();
+        }
+
+        public static List<string> Column(Form form, string grid, int column)
+        {
+            return Member<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
+        }
+
+        /// <summary>
+        /// Answers the next modal dialogs in turn; each answer gets the dialog's form.
+        /// The texts of the answered dialogs are collected in Seen.
+        /// </summary>
+        public static List<string> Answer(params Action<Form>[] answers)
+        {
+            Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
+            List<string> seen = new List<string>();
+            Form last = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || dialog == last)
+                {
+                    return;
+                }
+                last = dialog;
+                seen.Add(dialog.Text + "|" + String.Join("|", Controls(dialog).Select(c => c.Text)));
+                queue.Dequeue()(dialog);
+                if (queue.Count == 0)
+                {
+                    timer.Stop();
+                }
+            };
+            timer.Start();
+            return seen;
+        }
+
+        public static Action<Form> Reply(DialogResult result)
+        {
+            return dialog => dialog.DialogResult = result;
+        }
+
+        /// <summary>
+        /// Types the text into an InputBox and confirms it.
+        /// </summary>
+        public static Action<Form> Type(string text)
+        {
+            return dialog =>
+            {
+                Controls(dialog).OfType<TextBox>().First().Text = text;
+                Controls(dialog).OfType<Button>().First(b => b.DialogResult == DialogResult.OK).PerformClick();
+            };
+        }
+
+        /// <summary>
+        /// Chooses the file in the form's open file dialog.
+        /// </summary>
+        public static Action<Form> Choose(Form form, string path)
+        {
+            return dialog =>
+            {
+                OpenFileDialog fileDialog = Member<OpenFileDialog>(form, "openFileDialog1");
+                Member<ComboBox>(fileDialog, "fileNameComboBox").Text = path;
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fileDialog, new object[] { null, EventArgs.Empty });
+            };
+        }
+
+        static IEnumerable<Control> Controls(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                yield return control;
+                foreach (Control child in Controls(control))
+                {
+                    yield return child;
+                }
+            }
+        }
+    }
+}
