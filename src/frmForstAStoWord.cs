@@ -168,7 +168,7 @@ namespace ForstAStoWord
                 // stored path and connections as they were.
                 if (strDatei.EndsWith(".db"))
                 {
-                    Settings.Default.DatabasePathandName = "data source = " + strDatei;
+                    Settings.Default.DatabasePathandName = "data source =" + strDatei;
                     Settings.Default.Save();
                     Settings.Default.Reload();
 

@@ -76,32 +76,44 @@ namespace ForstAStoWord.Tests
         }
 
         /// <summary>
-        /// Answers the next modal dialogs in turn; each answer gets the dialog's form.
-        /// The texts of the answered dialogs are collected in Seen.
+        /// Answers the next modal dialogs in turn; each answer gets the dialog's form. Dialogs past
+        /// the answers are cancelled. Seen collects the texts of all dialogs.
         /// </summary>
-        public static List<string> Answer(params Action<Form>[] answers)
+        public static Dialogs Answer(params Action<Form>[] answers)
         {
-            Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
-            List<string> seen = new List<string>();
-            Form last = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
+            return new Dialogs(answers);
+        }
+
+        public sealed class Dialogs : IDisposable
+        {
+            public readonly List<string> Seen = new List<string>();
+            readonly Queue<Action<Form>> queue;
+            readonly Timer timer = new Timer { Interval = 50 };
+            Form last;
+
+            public Dialogs(Action<Form>[] answers)
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null || dialog == last)
+                queue = new Queue<Action<Form>>(answers);
+                timer.Tick += (sender, e) =>
                 {
-                    return;
-                }
-                last = dialog;
-                seen.Add(dialog.Text + "|" + String.Join("|", Controls(dialog).Select(c => c.Text)));
-                queue.Dequeue()(dialog);
-                if (queue.Count == 0)
-                {
-                    timer.Stop();
-                }
-            };
-            timer.Start();
-            return seen;
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null || dialog == last)
+                    {
+                        return;
+                    }
+                    last = dialog;
+                    // A message box draws its text; other dialogs show it in their controls.
+                    FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Seen.Add(dialog.Text + "|" + (message != null ? message.GetValue(dialog) : String.Join("|", Controls(dialog).Select(c => c.Text))));
+                    (queue.Count > 0 ? queue.Dequeue() : Reply(DialogResult.Cancel))(dialog);
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
         }
 
         public static Action<Form> Reply(DialogResult result)
