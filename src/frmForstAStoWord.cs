@@ -1111,6 +1111,10 @@ namespace ForstAStoWord
                 }
             }
             summe[0] = "Summe";
+            for (int i = summe.Count; i < kopf.Count; i++)
+            {
+                summe.Add("");
+            }
             WordZeile(table, summe, false);
             return table;
         }
@@ -1197,6 +1201,12 @@ namespace ForstAStoWord
                 new W.RightBorder { Val = W.BorderValues.Single, Size = 4 },
                 new W.InsideHorizontalBorder { Val = W.BorderValues.Single, Size = 4 },
                 new W.InsideVerticalBorder { Val = W.BorderValues.Single, Size = 4 })));
+            W.TableGrid grid = new W.TableGrid();
+            foreach (string sKopf in kopf)
+            {
+                grid.Append(new W.GridColumn());
+            }
+            table.Append(grid);
             WordZeile(table, kopf, true);
             return table;
         }
