@@ -1315,7 +1315,7 @@ namespace ForstAStoWord
         private void hilfeAnzeigenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Opens the manual with its associated program; it must lie next to the executable.
-            Process.Start(Path.GetDirectoryName(Application.ExecutablePath) + "\\"+ "Bedienung ForstAStoWord.pdf");
+            Process.Start(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Bedienung ForstAStoWord.pdf"));
         }
 
         private void datenbankPfadToolStripMenuItem_Click(object sender, EventArgs e)

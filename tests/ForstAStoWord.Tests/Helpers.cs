@@ -51,6 +51,40 @@ namespace ForstAStoWord.Tests
             return form;
         }
 
+        /// <summary>
+        /// Runs Program.Main and, once the main window is open, hands it to whileRunning and closes it.
+        /// </summary>
+        public static void RunProgram(Action<Form> whileRunning)
+        {
+            Exception failure = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frmForstAStoWord);
+                if (form == null)
+                {
+                    return;
+                }
+                timer.Stop();
+                try
+                {
+                    whileRunning(form);
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                }
+                form.Close();
+            };
+            timer.Start();
+            AppDomain.CurrentDomain.ExecuteAssembly(typeof(frmForstAStoWord).Assembly.Location);
+            timer.Dispose();
+            if (failure != null)
+            {
+                throw failure;
+            }
+        }
+
         public static T Member<T>(object owner, string name)
         {
             for (Type type = owner.GetType(); type != null; type = type.BaseType)

@@ -1,0 +1,117 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ForstAStoWord.Properties;
+using Xunit;
+using static ForstAStoWord.Tests.Helpers;
+
+namespace ForstAStoWord.Tests
+{
+    /// <summary>
+    /// The Ausgabe settings and the Hilfe menu.
+    /// </summary>
+    public class AusgabeHilfeTests
+    {
+        static readonly string[] Choices = { "ausgabeLosweiseToolStripMenuItem", "verdichtetToolStripMenuItem", "alleKopfdatenToolStripMenuItem" };
+
+        [Fact]
+        public void AusgabeChoicesAreSavedAndShownAfterARestart()
+        {
+            Settings.Default.Losweise = true;
+            Settings.Default.Verdichtet = true;
+            Settings.Default.AlleKopfdaten = false;
+            string db = NewDatabase();
+            using (frmForstAStoWord form = Start(db))
+            {
+                foreach (string choice in Choices)
+                {
+                    Click(form, choice);
+                }
+            }
+            Settings.Default.Reload();
+            using (frmForstAStoWord form = Start(db))
+            {
+                Assert.Equal(new[] { false, false, true }, Choices.Select(c => Member<ToolStripMenuItem>(form, c).Checked));
+            }
+        }
+
+        [Fact]
+        public void KopfzeileIsCutTo75CharactersAndKeptOnAnEmptyAnswer()
+        {
+            Settings.Default.Kopfzeile = "Alte Kopfzeile";
+            using (frmForstAStoWord form = Start(NewDatabase()))
+            {
+                using (Dialogs dialogs = Answer(Type(new string('K', 80))))
+                {
+                    Click(form, "kopfzeileDokumentToolStripMenuItem");
+                    Assert.Contains("Alte Kopfzeile", dialogs.Seen[0]);
+                }
+                Assert.Equal(new string('K', 75), Settings.Default.Kopfzeile);
+                using (Answer(Type("")))
+                {
+                    Click(form, "kopfzeileDokumentToolStripMenuItem");
+                }
+                Assert.Equal(new string('K', 75), Settings.Default.Kopfzeile);
+            }
+        }
+
+        [Fact]
+        public void SpeicherortWordShowsTheFolderAndKeepsItOnAnEmptyAnswer()
+        {
+            Settings.Default.PfadWord = "/srv/alt";
+            using (frmForstAStoWord form = Start(NewDatabase()))
+            {
+                using (Dialogs dialogs = Answer(Reply(DialogResult.OK), Type("/srv/neu")))
+                {
+                    Click(form, "speicherortWordToolStripMenuItem");
+                    Assert.Equal("Speicherort Holzliste|/srv/alt", dialogs.Seen[0]);
+                }
+                Assert.Equal("/srv/neu", Settings.Default.PfadWord);
+                using (Answer(Reply(DialogResult.OK), Type("")))
+                {
+                    Click(form, "speicherortWordToolStripMenuItem");
+                }
+                Assert.Equal("/srv/neu", Settings.Default.PfadWord);
+            }
+        }
+
+        [Fact]
+        public void DatenbankSpeicherortShowsTheDatabaseInUse()
+        {
+            string db = NewDatabase();
+            using (frmForstAStoWord form = Start(db))
+            using (Dialogs dialogs = Answer(Reply(DialogResult.OK)))
+            {
+                Click(form, "datenbankPfadToolStripMenuItem");
+                Assert.Equal("|Speicherort\ndata source =" + db, dialogs.Seen[0]);
+            }
+        }
+
+        [Fact]
+        public void VersionShowsTheProgramsVersionAndFileDate()
+        {
+            Settings.Default.DatabasePathandName = "data source =" + NewDatabase();
+            Settings.Default.Save();
+            Dialogs shown = null;
+            RunProgram(form =>
+            {
+                using (shown = Answer(Reply(DialogResult.OK)))
+                {
+                    Click(form, "versionToolStripMenuItem");
+                }
+            });
+            string exe = Assembly.GetEntryAssembly().Location;
+            Assert.Equal("ForstAS to Word|Version\n1.0.0.0\nvom. " + new FileInfo(exe).CreationTime.ToShortDateString(), shown.Seen[0]);
+        }
+
+        [Fact]
+        public void HilfeAnzeigenFindsTheManualBesideTheProgram()
+        {
+            // Hilfe anzeigen opens this file beside the program; the build puts it there. (Under the
+            // test host the program's folder is the host's, so the handler itself is not called.)
+            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(Folder, "Bedienung ForstAStoWord.pdf")).Substring(0, 4));
+        }
+    }
+}
