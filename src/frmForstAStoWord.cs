@@ -1315,7 +1315,16 @@ namespace ForstAStoWord
         private void hilfeAnzeigenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Opens the manual with its associated program; it must lie next to the executable.
-            Process.Start(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Bedienung ForstAStoWord.pdf"));
+            string sHilfe = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Bedienung ForstAStoWord.pdf");
+            // Mono's shell execute does not hand a document on to the desktop's opener.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + sHilfe + "\"");
+            }
+            else
+            {
+                Process.Start(sHilfe);
+            }
         }
 
         private void datenbankPfadToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,7 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using ForstAStoWord.Properties;
 using Xunit;
@@ -107,11 +109,39 @@ namespace ForstAStoWord.Tests
         }
 
         [Fact]
-        public void HilfeAnzeigenFindsTheManualBesideTheProgram()
+        public void HilfeAnzeigenHandsTheManualBesideTheProgramToTheDesktopsOpener()
         {
-            // Hilfe anzeigen opens this file beside the program; the build puts it there. (Under the
-            // test host the program's folder is the host's, so the handler itself is not called.)
-            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(Folder, "Bedienung ForstAStoWord.pdf")).Substring(0, 4));
+            // A recording xdg-open stands first on PATH for the desktop's opener.
+            string bin = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ForstAStoWordTest_" + Guid.NewGuid().ToString("N"))).FullName;
+            string log = Path.Combine(bin, "xdg-open.log");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$@\" >> '" + log + "'\n");
+            Process.Start("chmod", "+x '" + Path.Combine(bin, "xdg-open") + "'").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            Settings.Default.DatabasePathandName = "data source =" + NewDatabase();
+            Settings.Default.Save();
+            try
+            {
+                RunProgram(form =>
+                {
+                    Click(form, "hilfeAnzeigenToolStripMenuItem");
+                    for (int wait = 0; wait < 100 && !File.Exists(log); wait++)
+                    {
+                        Thread.Sleep(50);
+                    }
+                    Thread.Sleep(100);
+                    Assert.True(form.Visible);
+                });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+            // Under the test host the program's folder is the host's; the build puts the manual
+            // beside the program.
+            string name = "Bedienung ForstAStoWord.pdf";
+            Assert.Equal(new[] { Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), name) }, File.ReadAllLines(log));
+            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(Folder, name)).Substring(0, 4));
         }
     }
 }
