@@ -32,8 +32,10 @@ namespace ForstAStoWord
         {
             ConnectionStringsSection connectionSettings = (ConnectionStringsSection)ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).GetSection("connectionStrings");
             InitializeComponent();
-            // Mono drops the DataMember that the designer sets before bSListen has its DataSource.
+            // Mono drops the DataMember that the designer sets before bSListen has its DataSource,
+            // and binds dgV_Listen only once it has a BindingContext (when the form is shown).
             listenBindingSource.DataMember = "Listen";
+            dgV_Listen.BindingContext = BindingContext;
             if (Settings.Default.DatabasePathandName != "")
             {
                 // The stored value starts with the connection prefix; removing the first 13

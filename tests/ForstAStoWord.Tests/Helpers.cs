@@ -168,13 +168,13 @@ namespace ForstAStoWord.Tests
         }
 
         /// <summary>
-        /// Chooses the file in the form's open file dialog.
+        /// Chooses the file in an open file dialog.
         /// </summary>
-        public static Action<Form> Choose(Form form, string path)
+        public static Action<Form> Choose(string path)
         {
             return dialog =>
             {
-                OpenFileDialog fileDialog = Member<OpenFileDialog>(form, "openFileDialog1");
+                FileDialog fileDialog = Member<FileDialog>(dialog, "owner");
                 Member<ComboBox>(fileDialog, "fileNameComboBox").Text = path;
                 typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fileDialog, new object[] { null, EventArgs.Empty });
             };

@@ -30,7 +30,7 @@ namespace ForstAStoWord.Tests
                 string db = Settings.Default.DatabasePathandName.Remove(0, 13);
                 for (int list = 1; list <= 2; list++)
                 {
-                    using (Dialogs dialogs = Answer(Choose(form, csv), Reply(DialogResult.OK)))
+                    using (Dialogs dialogs = Answer(Choose(csv), Reply(DialogResult.OK)))
                     {
                         Click(form, "listeEinlesenToolStripMenuItem1");
                         Assert.StartsWith("|Liste _id = " + list, dialogs.Seen[1]);
@@ -111,14 +111,14 @@ namespace ForstAStoWord.Tests
                 string kept = Settings.Default.DatabasePathandName;
                 string notDb = Path.ChangeExtension(other, ".txt");
                 File.Copy(other, notDb);
-                using (Answer(Choose(form, notDb)))
+                using (Answer(Choose(notDb)))
                 {
                     Click(form, "datenbankSuchenToolStripMenuItem");
                 }
                 Assert.Equal(kept, Settings.Default.DatabasePathandName);
                 Assert.Empty(Column(form, "dgV_Listen", 0));
 
-                using (Answer(Choose(form, other)))
+                using (Answer(Choose(other)))
                 {
                     Click(form, "datenbankSuchenToolStripMenuItem");
                 }

@@ -35,7 +35,7 @@ namespace ForstAStoWord.Tests
             string file = Path.Combine(Settings.Default.PfadWord, "Holzliste_1.docx");
             using (frmForstAStoWord form = Start(NewDatabase()))
             {
-                using (Answer(Choose(form, Path.Combine(Folder, "Holzliste_Beispiel.csv")), Reply(DialogResult.OK)))
+                using (Answer(Choose(Path.Combine(Folder, "Holzliste_Beispiel.csv")), Reply(DialogResult.OK)))
                 {
                     Click(form, "listeEinlesenToolStripMenuItem1");
                 }
