@@ -1128,6 +1128,11 @@ namespace ForstAStoWord
         private W.Table WordVerdichtet(SQLiteConnection connection, string sTable, string sMenge, string sLos)
         {
             W.Table table = WordTabelle(new List<string> { "Holzart", "Sorte", "Stärke", "Güte", StringColumn(sMenge), StringColumn("Festmeter") });
+            // One row: its first four cells, then the sums of sMenge and Festmeter that summe gives.
+            void Zeile(Func<string, object> summe, params string[] zellen)
+            {
+                WordZeile(table, new List<string>(zellen) { WordZahl(sMenge, summe(sMenge)), WordZahl("Festmeter", summe("Festmeter")) }, false);
+            }
             foreach (string sHolzart in sqlDifferentValues(connection, iListID, "Holzart", sTable, sLos))
             {
                 foreach (string sSorte in sqlDifferentValuesH(connection, iListID, "Sorte", sTable, sLos, sHolzart))
@@ -1136,25 +1141,15 @@ namespace ForstAStoWord
                     {
                         foreach (string sGuete in sqlDifferentValuesG(connection, iListID, "Guete", sTable, sLos, sHolzart, sSorte, sStaerke))
                         {
-                            WordZeile(table, new List<string> { sHolzart, sSorte, sStaerke, sGuete,
-                                WordZahl(sMenge, SummeS(connection, iListID, sMenge, sTable, sLos, sHolzart, sSorte, sStaerke, sGuete)),
-                                WordZahl("Festmeter", SummeS(connection, iListID, "Festmeter", sTable, sLos, sHolzart, sSorte, sStaerke, sGuete)) }, false);
+                            Zeile(s => SummeS(connection, iListID, s, sTable, sLos, sHolzart, sSorte, sStaerke, sGuete), sHolzart, sSorte, sStaerke, sGuete);
                         }
-                        WordZeile(table, new List<string> { sHolzart, sSorte, sStaerke, "Summe",
-                            WordZahl(sMenge, SummeS(connection, iListID, sMenge, sTable, sLos, sHolzart, sSorte, sStaerke)),
-                            WordZahl("Festmeter", SummeS(connection, iListID, "Festmeter", sTable, sLos, sHolzart, sSorte, sStaerke)) }, false);
+                        Zeile(s => SummeS(connection, iListID, s, sTable, sLos, sHolzart, sSorte, sStaerke), sHolzart, sSorte, sStaerke, "Summe");
                     }
-                    WordZeile(table, new List<string> { sHolzart, sSorte, "Summe", "",
-                        WordZahl(sMenge, SummeS(connection, iListID, sMenge, sTable, sLos, sHolzart, sSorte)),
-                        WordZahl("Festmeter", SummeS(connection, iListID, "Festmeter", sTable, sLos, sHolzart, sSorte)) }, false);
+                    Zeile(s => SummeS(connection, iListID, s, sTable, sLos, sHolzart, sSorte), sHolzart, sSorte, "Summe", "");
                 }
-                WordZeile(table, new List<string> { sHolzart, "Summe", "", "",
-                    WordZahl(sMenge, SummeH(connection, iListID, sMenge, sTable, sLos, sHolzart)),
-                    WordZahl("Festmeter", SummeH(connection, iListID, "Festmeter", sTable, sLos, sHolzart)) }, false);
+                Zeile(s => SummeH(connection, iListID, s, sTable, sLos, sHolzart), sHolzart, "Summe", "", "");
             }
-            WordZeile(table, new List<string> { "Summe", "", "", "",
-                WordZahl(sMenge, Summe(connection, iListID, sMenge, sTable, sLos)),
-                WordZahl("Festmeter", Summe(connection, iListID, "Festmeter", sTable, sLos)) }, false);
+            Zeile(s => Summe(connection, iListID, s, sTable, sLos), "Summe", "", "", "");
             return table;
         }
 

@@ -32,8 +32,7 @@ namespace ForstAStoWord.Tests
                 "INSERT INTO Stamm (Liste_ID, Nummer, Los, Polter) VALUES (1, 11, 1, 1), (2, 21, 1, 1);");
             Settings.Default.DatabasePathandName = "data source =" + Path.ChangeExtension(db, ".fehlt.db");
             Settings.Default.Save();
-            Dialogs dialogs = null;
-            using (dialogs = Answer(Reply(DialogResult.OK), Choose(db)))
+            using (Dialogs dialogs = Answer(Reply(DialogResult.OK), Choose(db)))
             {
                 RunProgram(form =>
                 {
@@ -43,8 +42,8 @@ namespace ForstAStoWord.Tests
                     Assert.Equal("2", Member<TextBox>(form, "txtListenID").Text);
                     Assert.Equal(new List<string> { "21" }, Column(form, "dgVStammholz", 4));
                 });
+                Assert.Equal("Öffne Dateidialog|Datenbank nicht gefunden", dialogs.Seen[0]);
             }
-            Assert.Equal("Öffne Dateidialog|Datenbank nicht gefunden", dialogs.Seen[0]);
             Assert.Equal("data source =" + db, Settings.Default.DatabasePathandName);
         }
     }
