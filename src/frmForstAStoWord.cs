@@ -270,17 +270,19 @@ namespace ForstAStoWord
             command.Parameters.AddWithValue("@Sorte", sSorte);
             command.Parameters.AddWithValue("@Staerke", sStaerke);
             command.Parameters.AddWithValue("@Guete", sGuete);
-            SQLiteDataReader sumReader;
-            sumReader = command.ExecuteReader();
-            // SUM without GROUP BY always yields one row, so when nothing matches the caller gets
-            // DBNull.Value from that row.
-            if (sumReader.Read())
+            using (command)
+            using (SQLiteDataReader sumReader = command.ExecuteReader())
             {
-                return sumReader[0];
-            }
-            else
-            {
-                return 0;
+                // SUM without GROUP BY always yields one row, so when nothing matches the caller gets
+                // DBNull.Value from that row.
+                if (sumReader.Read())
+                {
+                    return sumReader[0];
+                }
+                else
+                {
+                    return 0;
+                }
             }
         }
 
@@ -307,14 +309,16 @@ namespace ForstAStoWord
             command.Parameters.AddWithValue("@Holzart", sHolzart);
             command.Parameters.AddWithValue("@Sorte", sSorte);
             command.Parameters.AddWithValue("@Staerke", sStaerke);
-            SQLiteDataReader sumReader;
-            sumReader = command.ExecuteReader();
-            if (sumReader.Read())
+            using (command)
+            using (SQLiteDataReader sumReader = command.ExecuteReader())
             {
-                return sumReader[0];
-            } else
-            {
-                return 0;
+                if (sumReader.Read())
+                {
+                    return sumReader[0];
+                } else
+                {
+                    return 0;
+                }
             }
         }
 
@@ -339,15 +343,17 @@ namespace ForstAStoWord
             command.Parameters.AddWithValue("@ListeID", iListID);
             command.Parameters.AddWithValue("@Holzart", sHolzart);
             command.Parameters.AddWithValue("@Sorte", sSorte);
-            SQLiteDataReader sumReader;
-            sumReader = command.ExecuteReader();
-            if (sumReader.Read())
+            using (command)
+            using (SQLiteDataReader sumReader = command.ExecuteReader())
             {
-                return sumReader[0];
-            }
-            else
-            {
-                return 0;
+                if (sumReader.Read())
+                {
+                    return sumReader[0];
+                }
+                else
+                {
+                    return 0;
+                }
             }
         }
 
@@ -371,15 +377,17 @@ namespace ForstAStoWord
             }
             command.Parameters.AddWithValue("@ListeID", iListID);
             command.Parameters.AddWithValue("@Holzart", sHolzart);
-            SQLiteDataReader sumReader;
-            sumReader = command.ExecuteReader();
-            if (sumReader.Read())
+            using (command)
+            using (SQLiteDataReader sumReader = command.ExecuteReader())
             {
-                return sumReader[0];
-            }
-            else
-            {
-                return 0;
+                if (sumReader.Read())
+                {
+                    return sumReader[0];
+                }
+                else
+                {
+                    return 0;
+                }
             }
         }
 
@@ -402,15 +410,17 @@ namespace ForstAStoWord
                 command.Parameters.AddWithValue("@Los", sLos);
             }
             command.Parameters.AddWithValue("@ListeID", iListID);
-            SQLiteDataReader sumReader;
-            sumReader = command.ExecuteReader();
-            if (sumReader.Read())
+            using (command)
+            using (SQLiteDataReader sumReader = command.ExecuteReader())
             {
-                return sumReader[0];
-            }
-            else
-            {
-                return 0;
+                if (sumReader.Read())
+                {
+                    return sumReader[0];
+                }
+                else
+                {
+                    return 0;
+                }
             }
         }
 
@@ -525,8 +535,11 @@ namespace ForstAStoWord
                 command.Parameters.AddWithValue("@Polter", sPolter);
                 SQLiteDataReader distinctReader;
                 distinctReader = command.ExecuteReader();
-                distinctReader.Read();
-                strValues.Add(distinctReader[sColumn].ToString());
+                if (distinctReader.Read())
+                {
+                    strValues.Add(distinctReader[sColumn].ToString());
+                }
+                distinctReader.Close();
 
             }
             mcReader.Close();
@@ -1261,7 +1274,7 @@ namespace ForstAStoWord
             }
             DateTime start = new DateTime(1970, 1, 1, 0, 0, 0, 0);
             start = start.AddSeconds(varDate);
-            string format = "dd/MM/yyyy hh:mm:ss";
+            string format = "dd/MM/yyyy HH:mm:ss";
             return start.ToString(format);
         }
 

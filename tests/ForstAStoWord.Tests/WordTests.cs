@@ -22,9 +22,10 @@ namespace ForstAStoWord.Tests
         string message;
 
         /// <summary>
-        /// Imports the example list, exports it with the given choices and reads the document back.
+        /// Imports the example list, or starts on a database holding the given list, exports it with
+        /// the given choices and reads the document back.
         /// </summary>
-        void Export(bool losweise, bool verdichtet, bool alleKopfdaten, string kopfzeile)
+        void Export(bool losweise, bool verdichtet, bool alleKopfdaten, string kopfzeile, string liste = null)
         {
             Settings.Default.Losweise = losweise;
             Settings.Default.Verdichtet = verdichtet;
@@ -33,11 +34,14 @@ namespace ForstAStoWord.Tests
             Settings.Default.PfadWord = Path.Combine(Path.GetTempPath(), "ForstAStoWordTest_" + System.Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Settings.Default.PfadWord);
             string file = Path.Combine(Settings.Default.PfadWord, "Holzliste_1.docx");
-            using (frmForstAStoWord form = Start(NewDatabase()))
+            using (frmForstAStoWord form = Start(NewDatabase(liste ?? "")))
             {
-                using (Answer(Choose(Path.Combine(Folder, "Holzliste_Beispiel.csv")), Reply(DialogResult.OK)))
+                if (liste == null)
                 {
-                    Click(form, "listeEinlesenToolStripMenuItem1");
+                    using (Answer(Choose(Path.Combine(Folder, "Holzliste_Beispiel.csv")), Reply(DialogResult.OK)))
+                    {
+                        Click(form, "listeEinlesenToolStripMenuItem1");
+                    }
                 }
                 using (Dialogs dialogs = Answer(Reply(DialogResult.OK)))
                 {
@@ -98,6 +102,15 @@ namespace ForstAStoWord.Tests
             Assert.Equal(new List<string> { "Summe", "", "", "5", "", "", "", "", "", "5,46", "" }, tables[0][6]);
             Assert.Equal(new List<string> { "Summe", "", "", "", "", "", "", "", "27,60", "", "15,46", "" }, tables[1][3]);
             Assert.Equal(new List<string> { "Summe", "", "21,00", "130", "5", "", "", "", "", "", "", "" }, tables[2][3]);
+        }
+
+        [Fact]
+        public void HolzlisteWordWritesAnAfternoonDatumAndAMantelmessungWithoutSampleTrees()
+        {
+            Export(false, false, false, "", "INSERT INTO Listen (Holzliste, Name, Datum) VALUES ('Nachmittag', 'Anna Berger', 1786028800);" +
+                "INSERT INTO ErgebnisStichprobe (Liste_ID, Los, Polter, Festmeter, SumStueck, AvgDurchmesser) VALUES (1, 3, 9, 4.5, 20, 16.0);");
+            Assert.Equal("Datum: 06.08.2026 15:06:40", paragraphs[2]);
+            Assert.Equal(new List<string> { "3", "9", "4,5", "20", "", "", "16", "", "", "", "", "1b" }, tables.Last()[1]);
         }
 
         [Fact]
